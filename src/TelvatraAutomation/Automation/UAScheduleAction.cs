@@ -1,0 +1,42 @@
+using System.ComponentModel;
+using Foundation;
+using ObjCRuntime;
+
+namespace ElnoNix {
+	[Register ("UAScheduleAction", true)]
+	public class UAScheduleAction : NSObject {
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		static readonly NativeHandle class_ptr = Class.GetHandle ("UAScheduleAction");
+
+		public override NativeHandle ClassHandle {
+			get { return class_ptr; }
+		}
+
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		[Export ("init")]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public UAScheduleAction () : base (NSObjectFlag.Empty)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinitions.Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (global::ApiDefinitions.Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("init")), "init");
+			} else {
+				InitializeHandle (global::ApiDefinitions.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("init")), "init");
+			}
+		}
+
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		protected UAScheduleAction (NSObjectFlag t) : base (t)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinitions.Messaging.this_assembly;
+		}
+
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		protected internal UAScheduleAction (NativeHandle handle) : base (handle)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinitions.Messaging.this_assembly;
+		}
+	}
+}
