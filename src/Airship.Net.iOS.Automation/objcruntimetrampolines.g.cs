@@ -33,9 +33,16 @@ namespace ObjCRuntime {
 		
 				return CreateBlock (callback);
 			}
+		
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe static internal BlockLiteral CreateBlock (System.Action callback)
+			{
+				delegate* unmanaged<IntPtr, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDAction), nameof (Invoke));
+			}
 		} /* class SDAction */
 		
-		sealed unsafe class NIDAction : TrampolineBlockBase {
+		internal sealed unsafe class NIDAction : TrampolineBlockBase {
 			DAction invoker;
 			
 			[BindingImpl (BindingImplOptions.Optimizable)]
@@ -89,9 +96,16 @@ namespace ObjCRuntime {
 		
 				return CreateBlock (callback);
 			}
+		
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe static internal BlockLiteral CreateBlock (System.Action<ElnoNix.UAScheduleBuilder> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity1V0), nameof (Invoke));
+			}
 		} /* class SDActionArity1V0 */
 		
-		sealed unsafe class NIDActionArity1V0 : TrampolineBlockBase {
+		internal sealed unsafe class NIDActionArity1V0 : TrampolineBlockBase {
 			DActionArity1V0 invoker;
 			
 			[BindingImpl (BindingImplOptions.Optimizable)]
@@ -146,9 +160,16 @@ namespace ObjCRuntime {
 		
 				return CreateBlock (callback);
 			}
+		
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe static internal BlockLiteral CreateBlock (System.Action<bool> callback)
+			{
+				delegate* unmanaged<IntPtr, byte, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity1V1), nameof (Invoke));
+			}
 		} /* class SDActionArity1V1 */
 		
-		sealed unsafe class NIDActionArity1V1 : TrampolineBlockBase {
+		internal sealed unsafe class NIDActionArity1V1 : TrampolineBlockBase {
 			DActionArity1V1 invoker;
 			
 			[BindingImpl (BindingImplOptions.Optimizable)]
@@ -203,9 +224,16 @@ namespace ObjCRuntime {
 		
 				return CreateBlock (callback);
 			}
+		
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe static internal BlockLiteral CreateBlock (System.Action<ElnoNix.UAActionSchedule> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity1V2), nameof (Invoke));
+			}
 		} /* class SDActionArity1V2 */
 		
-		sealed unsafe class NIDActionArity1V2 : TrampolineBlockBase {
+		internal sealed unsafe class NIDActionArity1V2 : TrampolineBlockBase {
 			DActionArity1V2 invoker;
 			
 			[BindingImpl (BindingImplOptions.Optimizable)]
@@ -260,9 +288,16 @@ namespace ObjCRuntime {
 		
 				return CreateBlock (callback);
 			}
+		
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe static internal BlockLiteral CreateBlock (System.Action<ElnoNix.UAActionSchedule []> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity1V3), nameof (Invoke));
+			}
 		} /* class SDActionArity1V3 */
 		
-		sealed unsafe class NIDActionArity1V3 : TrampolineBlockBase {
+		internal sealed unsafe class NIDActionArity1V3 : TrampolineBlockBase {
 			DActionArity1V3 invoker;
 			
 			[BindingImpl (BindingImplOptions.Optimizable)]
@@ -320,9 +355,16 @@ namespace ObjCRuntime {
 		
 				return CreateBlock (callback);
 			}
+		
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe static internal BlockLiteral CreateBlock (System.Action<ElnoNix.UAInAppMessageSchedule> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity1V4), nameof (Invoke));
+			}
 		} /* class SDActionArity1V4 */
 		
-		sealed unsafe class NIDActionArity1V4 : TrampolineBlockBase {
+		internal sealed unsafe class NIDActionArity1V4 : TrampolineBlockBase {
 			DActionArity1V4 invoker;
 			
 			[BindingImpl (BindingImplOptions.Optimizable)]
@@ -377,9 +419,16 @@ namespace ObjCRuntime {
 		
 				return CreateBlock (callback);
 			}
+		
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe static internal BlockLiteral CreateBlock (System.Action<ElnoNix.UAInAppMessageSchedule []> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity1V5), nameof (Invoke));
+			}
 		} /* class SDActionArity1V5 */
 		
-		sealed unsafe class NIDActionArity1V5 : TrampolineBlockBase {
+		internal sealed unsafe class NIDActionArity1V5 : TrampolineBlockBase {
 			DActionArity1V5 invoker;
 			
 			[BindingImpl (BindingImplOptions.Optimizable)]
@@ -437,9 +486,16 @@ namespace ObjCRuntime {
 		
 				return CreateBlock (callback);
 			}
+		
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe static internal BlockLiteral CreateBlock (System.Action<ElnoNix.UASchedule []> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity1V6), nameof (Invoke));
+			}
 		} /* class SDActionArity1V6 */
 		
-		sealed unsafe class NIDActionArity1V6 : TrampolineBlockBase {
+		internal sealed unsafe class NIDActionArity1V6 : TrampolineBlockBase {
 			DActionArity1V6 invoker;
 			
 			[BindingImpl (BindingImplOptions.Optimizable)]
@@ -497,9 +553,16 @@ namespace ObjCRuntime {
 		
 				return CreateBlock (callback);
 			}
+		
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe static internal BlockLiteral CreateBlock (System.Action<ElnoNix.UAInAppMessageBuilder> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity1V7), nameof (Invoke));
+			}
 		} /* class SDActionArity1V7 */
 		
-		sealed unsafe class NIDActionArity1V7 : TrampolineBlockBase {
+		internal sealed unsafe class NIDActionArity1V7 : TrampolineBlockBase {
 			DActionArity1V7 invoker;
 			
 			[BindingImpl (BindingImplOptions.Optimizable)]
@@ -554,9 +617,16 @@ namespace ObjCRuntime {
 		
 				return CreateBlock (callback);
 			}
+		
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe static internal BlockLiteral CreateBlock (System.Action<ElnoNix.UAInAppMessagePrepareResult> callback)
+			{
+				delegate* unmanaged<IntPtr, nuint, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity1V8), nameof (Invoke));
+			}
 		} /* class SDActionArity1V8 */
 		
-		sealed unsafe class NIDActionArity1V8 : TrampolineBlockBase {
+		internal sealed unsafe class NIDActionArity1V8 : TrampolineBlockBase {
 			DActionArity1V8 invoker;
 			
 			[BindingImpl (BindingImplOptions.Optimizable)]
@@ -611,9 +681,16 @@ namespace ObjCRuntime {
 		
 				return CreateBlock (callback);
 			}
+		
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe static internal BlockLiteral CreateBlock (System.Action<ElnoNix.UAInAppMessageResolution> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity1V9), nameof (Invoke));
+			}
 		} /* class SDActionArity1V9 */
 		
-		sealed unsafe class NIDActionArity1V9 : TrampolineBlockBase {
+		internal sealed unsafe class NIDActionArity1V9 : TrampolineBlockBase {
 			DActionArity1V9 invoker;
 			
 			[BindingImpl (BindingImplOptions.Optimizable)]
@@ -668,9 +745,16 @@ namespace ObjCRuntime {
 		
 				return CreateBlock (callback);
 			}
+		
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe static internal BlockLiteral CreateBlock (System.Action<ElnoNix.UAInAppMessageBannerDisplayContentBuilder> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity1V10), nameof (Invoke));
+			}
 		} /* class SDActionArity1V10 */
 		
-		sealed unsafe class NIDActionArity1V10 : TrampolineBlockBase {
+		internal sealed unsafe class NIDActionArity1V10 : TrampolineBlockBase {
 			DActionArity1V10 invoker;
 			
 			[BindingImpl (BindingImplOptions.Optimizable)]
@@ -725,9 +809,16 @@ namespace ObjCRuntime {
 		
 				return CreateBlock (callback);
 			}
+		
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe static internal BlockLiteral CreateBlock (System.Action<ElnoNix.UAInAppMessageButtonInfoBuilder> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity1V11), nameof (Invoke));
+			}
 		} /* class SDActionArity1V11 */
 		
-		sealed unsafe class NIDActionArity1V11 : TrampolineBlockBase {
+		internal sealed unsafe class NIDActionArity1V11 : TrampolineBlockBase {
 			DActionArity1V11 invoker;
 			
 			[BindingImpl (BindingImplOptions.Optimizable)]
@@ -782,9 +873,16 @@ namespace ObjCRuntime {
 		
 				return CreateBlock (callback);
 			}
+		
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe static internal BlockLiteral CreateBlock (System.Action<ElnoNix.UAInAppMessageFullScreenDisplayContentBuilder> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity1V12), nameof (Invoke));
+			}
 		} /* class SDActionArity1V12 */
 		
-		sealed unsafe class NIDActionArity1V12 : TrampolineBlockBase {
+		internal sealed unsafe class NIDActionArity1V12 : TrampolineBlockBase {
 			DActionArity1V12 invoker;
 			
 			[BindingImpl (BindingImplOptions.Optimizable)]
@@ -839,9 +937,16 @@ namespace ObjCRuntime {
 		
 				return CreateBlock (callback);
 			}
+		
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe static internal BlockLiteral CreateBlock (System.Action<ElnoNix.UAInAppMessageHTMLDisplayContentBuilder> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity1V13), nameof (Invoke));
+			}
 		} /* class SDActionArity1V13 */
 		
-		sealed unsafe class NIDActionArity1V13 : TrampolineBlockBase {
+		internal sealed unsafe class NIDActionArity1V13 : TrampolineBlockBase {
 			DActionArity1V13 invoker;
 			
 			[BindingImpl (BindingImplOptions.Optimizable)]
@@ -896,9 +1001,16 @@ namespace ObjCRuntime {
 		
 				return CreateBlock (callback);
 			}
+		
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe static internal BlockLiteral CreateBlock (System.Action<ElnoNix.UAInAppMessage> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity1V14), nameof (Invoke));
+			}
 		} /* class SDActionArity1V14 */
 		
-		sealed unsafe class NIDActionArity1V14 : TrampolineBlockBase {
+		internal sealed unsafe class NIDActionArity1V14 : TrampolineBlockBase {
 			DActionArity1V14 invoker;
 			
 			[BindingImpl (BindingImplOptions.Optimizable)]
@@ -953,9 +1065,16 @@ namespace ObjCRuntime {
 		
 				return CreateBlock (callback);
 			}
+		
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe static internal BlockLiteral CreateBlock (System.Action<ElnoNix.UAInAppMessageModalDisplayContentBuilder> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity1V15), nameof (Invoke));
+			}
 		} /* class SDActionArity1V15 */
 		
-		sealed unsafe class NIDActionArity1V15 : TrampolineBlockBase {
+		internal sealed unsafe class NIDActionArity1V15 : TrampolineBlockBase {
 			DActionArity1V15 invoker;
 			
 			[BindingImpl (BindingImplOptions.Optimizable)]
@@ -1010,9 +1129,16 @@ namespace ObjCRuntime {
 		
 				return CreateBlock (callback);
 			}
+		
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe static internal BlockLiteral CreateBlock (System.Action<ElnoNix.UAInAppMessageTextInfoBuilder> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity1V16), nameof (Invoke));
+			}
 		} /* class SDActionArity1V16 */
 		
-		sealed unsafe class NIDActionArity1V16 : TrampolineBlockBase {
+		internal sealed unsafe class NIDActionArity1V16 : TrampolineBlockBase {
 			DActionArity1V16 invoker;
 			
 			[BindingImpl (BindingImplOptions.Optimizable)]
@@ -1067,9 +1193,16 @@ namespace ObjCRuntime {
 		
 				return CreateBlock (callback);
 			}
+		
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe static internal BlockLiteral CreateBlock (System.Action<ElnoNix.UAScheduleAudienceBuilder> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity1V17), nameof (Invoke));
+			}
 		} /* class SDActionArity1V17 */
 		
-		sealed unsafe class NIDActionArity1V17 : TrampolineBlockBase {
+		internal sealed unsafe class NIDActionArity1V17 : TrampolineBlockBase {
 			DActionArity1V17 invoker;
 			
 			[BindingImpl (BindingImplOptions.Optimizable)]
@@ -1124,9 +1257,16 @@ namespace ObjCRuntime {
 		
 				return CreateBlock (callback);
 			}
+		
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe static internal BlockLiteral CreateBlock (System.Action<ElnoNix.UAScheduleDelayBuilder> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity1V18), nameof (Invoke));
+			}
 		} /* class SDActionArity1V18 */
 		
-		sealed unsafe class NIDActionArity1V18 : TrampolineBlockBase {
+		internal sealed unsafe class NIDActionArity1V18 : TrampolineBlockBase {
 			DActionArity1V18 invoker;
 			
 			[BindingImpl (BindingImplOptions.Optimizable)]
@@ -1181,9 +1321,16 @@ namespace ObjCRuntime {
 		
 				return CreateBlock (callback);
 			}
+		
+			[BindingImpl (BindingImplOptions.Optimizable)]
+			unsafe static internal BlockLiteral CreateBlock (System.Action<ElnoNix.UAScheduleEditsBuilder> callback)
+			{
+				delegate* unmanaged<IntPtr, NativeHandle, void> trampoline = &Invoke;
+				return new BlockLiteral (trampoline, callback, typeof (SDActionArity1V19), nameof (Invoke));
+			}
 		} /* class SDActionArity1V19 */
 		
-		sealed unsafe class NIDActionArity1V19 : TrampolineBlockBase {
+		internal sealed unsafe class NIDActionArity1V19 : TrampolineBlockBase {
 			DActionArity1V19 invoker;
 			
 			[BindingImpl (BindingImplOptions.Optimizable)]

@@ -1,0 +1,44 @@
+using System;
+using System.ComponentModel;
+using CoreFoundation;
+using Foundation;
+using ObjCRuntime;
+
+namespace ElnoNix {
+	[Register ("UAScheduleTrigger", true)]
+	public class UAScheduleTrigger : NSObject {
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		static readonly NativeHandle class_ptr = Class.GetHandle ("UAScheduleTrigger");
+
+		public override NativeHandle ClassHandle {
+			get { return class_ptr; }
+		}
+
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		[Export ("init")]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		public UAScheduleTrigger () : base (NSObjectFlag.Empty)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinitions.Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (global::ApiDefinitions.Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("init")), "init");
+			} else {
+				InitializeHandle (global::ApiDefinitions.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("init")), "init");
+			}
+		}
+
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		protected UAScheduleTrigger (NSObjectFlag t) : base (t)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinitions.Messaging.this_assembly;
+		}
+
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		protected internal UAScheduleTrigger (NativeHandle handle) : base (handle)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinitions.Messaging.this_assembly;
+		}
+	}
+}
