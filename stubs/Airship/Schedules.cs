@@ -24,4 +24,34 @@ namespace NativeAirship {
 
 	public class UAScheduleTrigger : NativeObject {
 	}
+
+	public class UASchedule : NativeObject {
+	}
+
+	public class UAScheduleBuilder : NativeObject {
+	}
+
+	public class UAActionSchedule : UASchedule {
+	}
+
+	public class UADeferredSchedule : UASchedule {
+	}
+
+	public class UAScheduleDeferredData : NativeObject {
+	}
+
+	public class UAScheduleAudience : NativeObject {
+	}
+
+	public class UAScheduleAudienceBuilder : NativeObject {
+	}
+
+	public class UAAutomationResources : NativeObject {
+	}
+
+	public class UACancelSchedulesAction : NativeObject {
+	}
+
+	public class UAScheduleAction : NativeObject {
+	}
 }
