@@ -2,11 +2,42 @@
 using System;
 using Foundation;
 using ObjCRuntime;
+using UserNotifications;
 
 namespace NativeAirship {
 	public class UALegacyInAppMessage : NativeObject {
+		[Export ("message")]
+		public static UALegacyInAppMessage Message () => new ();
+
+		// The payload's values, keyed by the getters' names, and the payload itself.
+		[Export ("messageWithPayload:")]
+		public static UALegacyInAppMessage? Message (NSDictionary payload)
+		{
+			var message = Read<UALegacyInAppMessage> (payload, out _,
+				("alert", Kind.String, false), ("identifier", Kind.String, false), ("duration", Kind.Number, false),
+				("expiry", Kind.Date, false), ("extra", Kind.Dictionary, false), ("displayType", Kind.Integer, false),
+				("position", Kind.Integer, false), ("primaryColor", Kind.Color, false), ("secondaryColor", Kind.Color, false),
+				("buttonGroup", Kind.String, false), ("buttonActions", Kind.Dictionary, false), ("onClick", Kind.Dictionary, false));
+			if (message is not null)
+				message ["payload"] = payload;
+			return message;
+		}
+
+		[Export ("isEqualToMessage:")]
+		public bool IsEqualToMessage (UALegacyInAppMessage message) => Equals (message);
+
+		// No notification categories are registered here, so a button group names none.
+		[Export ("buttonCategory")]
+		public UNNotificationCategory? ButtonCategory => null;
+
+		[Export ("notificationActions")]
+		public NSArray? NotificationActions => null;
 	}
 
 	public class UALegacyInAppMessaging : NativeObject {
+		static readonly UALegacyInAppMessaging shared = new ();
+
+		[Export ("shared")]
+		public static UALegacyInAppMessaging Shared => shared;
 	}
 }
