@@ -118,13 +118,10 @@ namespace NativeAirship {
 
 	public class UAInAppMessageSchedule : UASchedule {
 		[Export ("scheduleWithMessage:builderBlock:")]
-		public static UAInAppMessageSchedule? Schedule (UAInAppMessage message, NativeBlock builderBlock)
+		public static UAInAppMessageSchedule Schedule (UAInAppMessage message, NativeBlock builderBlock)
 		{
-			var schedule = Build<UAInAppMessageSchedule, UAScheduleBuilder> (builderBlock);
-			if (schedule is not null) {
-				schedule ["message"] = message;
-				schedule ["identifier"] ??= new NSString (Guid.NewGuid ().ToString ());
-			}
+			var schedule = Schedule<UAInAppMessageSchedule> (builderBlock);
+			schedule ["message"] = message;
 			return schedule;
 		}
 	}
