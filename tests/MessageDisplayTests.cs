@@ -137,15 +137,18 @@ public class MessageDisplayTests : AutomationTest {
 	public void TheDefaultCoordinatorWaitsForTheDisplayIntervalInPriorityOrder ()
 	{
 		var shown = Shown ();
-		Manager.DisplayInterval = 3600;
 		Automation.ScheduleMultiple (new UASchedule [] { MessageSchedule ("second", priority: 2), MessageSchedule ("first", priority: 1) }, _ => { });
-
 		Manager.NotifyDisplayConditionsChanged ();
-		Assert.Equal (new [] { "first" }, shown);
+		Assert.Equal (new [] { "first", "second" }, shown);
+
+		Manager.DisplayInterval = 3600;
+		Automation.Schedule (MessageSchedule ("third"), _ => { });
+		Manager.NotifyDisplayConditionsChanged ();
+		Assert.Equal (2, shown.Count);
 
 		Manager.DisplayInterval = 0;
 		Manager.NotifyDisplayConditionsChanged ();
-		Assert.Equal (new [] { "first", "second" }, shown);
+		Assert.Equal ("third", shown [2]);
 		Assert.True (UAInAppMessageImmediateDisplayCoordinator.Coordinator ().IsReady);
 	}
 
