@@ -1,8 +1,7 @@
 using System;
 using System.Linq;
 
-// The tests that use UAInAppAutomation.Shared or its manager: one collection, each leaving it empty.
-[Collection ("Automation")]
+// The base of the tests that use UAInAppAutomation.Shared or its manager (one collection, "Automation"): each leaves it empty.
 public abstract class AutomationTest : IDisposable {
 	protected static UAInAppAutomation Automation => UAInAppAutomation.Shared;
 
@@ -47,6 +46,7 @@ public abstract class AutomationTest : IDisposable {
 	}
 }
 
+[Collection ("Automation")]
 public class AutomationTests : AutomationTest {
 	[Fact]
 	public void SchedulesAreKeptFoundEditedAndCancelled ()

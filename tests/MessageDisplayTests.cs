@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using UIKit;
 
+[Collection ("Automation")]
 public class MessageDisplayTests : AutomationTest {
 	class RecordingDelegate : UAInAppMessagingDelegate {
 		public readonly List<string> Calls = new ();
@@ -150,6 +151,23 @@ public class MessageDisplayTests : AutomationTest {
 		Manager.NotifyDisplayConditionsChanged ();
 		Assert.Equal ("third", shown [2]);
 		Assert.True (UAInAppMessageImmediateDisplayCoordinator.Coordinator ().IsReady);
+	}
+
+	[Fact]
+	public void TheProtocolsExtensionMethodsReachTheAppsOverrides ()
+	{
+		var @delegate = new RecordingDelegate { Ready = false };
+		IUAInAppMessagingDelegate messaging = @delegate;
+		IUAInAppMessageDisplayCoordinator coordinator = new RecordingCoordinator (@delegate.Calls) { Ready = false };
+		var message = Message ("m");
+
+		Assert.False (messaging.IsMessageReadyForDisplay (message));
+		Assert.Equal ("m+", messaging.ExtendMessage (message).Name);
+		messaging.MessageFinishedDisplaying (message, "s1", new UAInAppMessageResolution ());
+		coordinator.DidBeginDisplayingMessage (message);
+
+		Assert.Equal (new [] { "ready m", "extend m", "finished m s1 True", "begin m" }, @delegate.Calls);
+		Assert.False (coordinator.GetIsReady ());
 	}
 
 	[Fact]
