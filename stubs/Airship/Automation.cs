@@ -158,8 +158,7 @@ namespace NativeAirship {
 				factories [displayType] = factory.Copy ();
 		}
 
-		internal object? AskCachePolicy (string selector, object? message) =>
-			(this ["assetManager"] as NativeObject)? ["cachePolicyDelegate"] is { } policy && Runtime.RespondsTo (policy, selector) ? Runtime.Send (policy, selector, message) : null;
+		internal object? AskCachePolicy (string selector, object? message) => Ask ((this ["assetManager"] as NativeObject)? ["cachePolicyDelegate"], selector, message);
 
 		static object? Ask (object? receiver, string selector, params object? [] args) =>
 			receiver is not null && Runtime.RespondsTo (receiver, selector) ? Runtime.Send (receiver, selector, args) : null;

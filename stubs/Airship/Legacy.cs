@@ -2,7 +2,6 @@
 using System;
 using Foundation;
 using ObjCRuntime;
-using UserNotifications;
 
 namespace NativeAirship {
 	public class UALegacyInAppMessage : NativeObject {
@@ -23,21 +22,14 @@ namespace NativeAirship {
 			return message;
 		}
 
+		// buttonCategory and notificationActions are never set, so they answer nil from the store:
+		// no notification categories are registered here.
 		[Export ("isEqualToMessage:")]
 		public bool IsEqualToMessage (UALegacyInAppMessage message) => Equals (message);
-
-		// No notification categories are registered here, so a button group names none.
-		[Export ("buttonCategory")]
-		public UNNotificationCategory? ButtonCategory => null;
-
-		[Export ("notificationActions")]
-		public NSArray? NotificationActions => null;
 	}
 
 	public class UALegacyInAppMessaging : NativeObject {
-		static readonly UALegacyInAppMessaging shared = new ();
-
 		[Export ("shared")]
-		public static UALegacyInAppMessaging Shared => shared;
+		public static UALegacyInAppMessaging Shared { get; } = new ();
 	}
 }

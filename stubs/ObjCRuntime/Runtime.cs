@@ -41,6 +41,7 @@ namespace ObjCRuntime {
 		static readonly Dictionary<IntPtr, string> selectorNames = new ();
 		static readonly ConcurrentDictionary<string, NativeHandle> classes = new ();
 		static readonly ConcurrentDictionary<(Type, string, bool), MethodInfo?> exports = new ();
+		static readonly ConcurrentDictionary<(Type, string), MethodInfo?> responders = new ();
 		static Dictionary<string, Type>? bindingTypes;
 		static int bindingAssemblies;
 
@@ -218,17 +219,17 @@ namespace ObjCRuntime {
 				return Export (cls.Type, selector, true);
 			if (super && receiver is not NativeObject)
 				return null;
-			var method = Export (receiver.GetType (), selector, false);
-			if (method is null)
-				return null;
-			var definition = method.GetBaseDefinition ();
-			for (var t = receiver.GetType (); t is not null; t = t.BaseType) {
-				var implementation = t.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
-					.FirstOrDefault (m => m.GetBaseDefinition () == definition);
-				if (implementation is not null)
-					return implementation.DeclaringType!.IsDefined (typeof (ModelAttribute), false) ? null : method;
-			}
-			return method;
+			return responders.GetOrAdd ((receiver.GetType (), selector), key => {
+				var method = Export (key.Item1, key.Item2, false);
+				var definition = method?.GetBaseDefinition ();
+				for (var t = key.Item1; method is not null && t is not null; t = t.BaseType) {
+					var implementation = t.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+						.FirstOrDefault (m => m.GetBaseDefinition () == definition);
+					if (implementation is not null)
+						return implementation.DeclaringType!.IsDefined (typeof (ModelAttribute), false) ? null : method;
+				}
+				return method;
+			});
 		}
 
 		static MethodInfo? Export (Type type, string selector, bool isStatic) => exports.GetOrAdd ((type, selector, isStatic), key => {
