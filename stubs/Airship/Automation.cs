@@ -18,7 +18,7 @@ namespace NativeAirship {
 		[Export ("shared")]
 		public static UAInAppAutomation Shared { get; } = new ();
 
-		[Export ("UAInAppMessageManager")]
+		[Export ("inAppMessageManager")]
 		public UAInAppMessageManager InAppMessageManager { get; }
 
 		internal bool Paused => Numbers.ToInt64 (this ["paused"]) != 0;

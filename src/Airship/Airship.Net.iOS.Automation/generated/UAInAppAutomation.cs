@@ -50,13 +50,13 @@ public class UAInAppAutomation : global::Foundation.NSObject, IUAComponent {
 
 	[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]
 	public virtual global::ElnoNix.UAInAppMessageManager InAppMessageManager {
-		[global::Foundation.Export ("UAInAppMessageManager", global::ObjCRuntime.ArgumentSemantic.Strong)]
+		[global::Foundation.Export ("inAppMessageManager", global::ObjCRuntime.ArgumentSemantic.Strong)]
 		get {
 			global::ElnoNix.UAInAppMessageManager ret;
 			if (IsDirectBinding) {
-				ret = global::ObjCRuntime.Runtime.GetNSObject<global::ElnoNix.UAInAppMessageManager> (global::ApiDefinitions.Messaging.NativeHandle_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("UAInAppMessageManager")));
+				ret = global::ObjCRuntime.Runtime.GetNSObject<global::ElnoNix.UAInAppMessageManager> (global::ApiDefinitions.Messaging.NativeHandle_objc_msgSend (this.Handle, global::ObjCRuntime.Selector.GetHandle ("inAppMessageManager")));
 			} else {
-				ret = global::ObjCRuntime.Runtime.GetNSObject<global::ElnoNix.UAInAppMessageManager> (global::ApiDefinitions.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("UAInAppMessageManager")));
+				ret = global::ObjCRuntime.Runtime.GetNSObject<global::ElnoNix.UAInAppMessageManager> (global::ApiDefinitions.Messaging.NativeHandle_objc_msgSendSuper (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("inAppMessageManager")));
 			}
 			return ret;
 		}
