@@ -46,6 +46,15 @@ public class ScheduleDelayTests {
 	}
 
 	[Fact]
+	public void JsonTextInsteadOfADictionaryGivesNullAndAnError ()
+	{
+		var delay = UAScheduleDelay.Delay (new NSString ("{\"seconds\": 30}"), out var error);
+
+		Assert.Null (delay);
+		Assert.NotNull (error);
+	}
+
+	[Fact]
 	public void NegativeSecondsAreNotValid ()
 	{
 		Assert.False (Built (-1).IsValid);

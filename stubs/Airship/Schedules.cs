@@ -15,8 +15,14 @@ namespace NativeAirship {
 		public static UAScheduleDelay? Delay (NativeBlock builderBlock) => Build<UAScheduleDelay, UAScheduleDelayBuilder> (builderBlock);
 
 		[Export ("delayWithJSON:error:")]
-		public static UAScheduleDelay? Delay (object json, out NSError? error) =>
-			Read<UAScheduleDelay> (json as NSDictionary, out error, ("seconds", Kind.Number, false), ("appState", Kind.Integer, false), ("screens", Kind.Array, false), ("regionID", Kind.String, false));
+		public static UAScheduleDelay? Delay (object json, out NSError? error)
+		{
+			if (json is not NSDictionary dictionary) {
+				error = new NSError ("NativeAirshipJSON", 0, $"Invalid value for the delay: {json}.");
+				return null;
+			}
+			return Read<UAScheduleDelay> (dictionary, out error, ("seconds", Kind.Number, false), ("appState", Kind.Integer, false), ("screens", Kind.Array, false), ("regionID", Kind.String, false));
+		}
 
 		[Export ("isEqualToDelay:")]
 		public bool IsEqualToDelay (UAScheduleDelay delay) => Equals (delay);
