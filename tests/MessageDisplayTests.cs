@@ -212,4 +212,18 @@ public class AssetTests {
 		Assert.False (assets.IsCached (new NSUrl ("https://example.test/media/missing-" + name)));
 		Assert.Null (assets.GetCacheURL (new NSUrl ("https://example.test/media/missing-" + name)));
 	}
+
+	[Fact]
+	public void AnEscapedURLFindsItsFileAndGetCacheURLNamesThatFile ()
+	{
+		var name = Guid.NewGuid () + " café.png";
+		var folder = Path.Combine (Path.GetTempPath (), "UAInAppMessageAssets");
+		Directory.CreateDirectory (folder);
+		File.WriteAllText (Path.Combine (folder, name), "image");
+		var url = new NSUrl ("https://example.test/media/" + Uri.EscapeDataString (name));
+		var assets = new UAInAppMessageAssets ();
+
+		Assert.True (assets.IsCached (url));
+		Assert.Equal (Path.Combine (folder, name), new Uri (assets.GetCacheURL (url).AbsoluteString).LocalPath);
+	}
 }

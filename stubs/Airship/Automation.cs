@@ -234,7 +234,7 @@ namespace NativeAirship {
 
 	// The cache folder is $TMPDIR/UAInAppMessageAssets; an asset's file there has its URL's last path segment as name.
 	public class UAInAppMessageAssets : NativeObject {
-		static string CachePath (NSUrl assetURL) => Path.Combine (Path.GetTempPath (), "UAInAppMessageAssets", Path.GetFileName (new Uri (assetURL.AbsoluteString).AbsolutePath));
+		static string CachePath (NSUrl assetURL) => Path.Combine (Path.GetTempPath (), "UAInAppMessageAssets", Path.GetFileName (new Uri (assetURL.AbsoluteString).LocalPath));
 
 		[Export ("isCached:")]
 		public bool IsCached (NSUrl assetURL) => File.Exists (CachePath (assetURL));
