@@ -35,6 +35,19 @@ public class ScheduleDelayTests {
 	}
 
 	[Fact]
+	public void JsonOfTheBindingsOwnNumberTypesGivesTheSameDelay ()
+	{
+		var json = NSDictionary.FromObjectsAndKeys (
+			new object [] { (System.Runtime.InteropServices.NFloat) 30, (nint) (long) UAScheduleDelayAppState.Foreground },
+			new object [] { "seconds", "appState" });
+
+		var delay = UAScheduleDelay.Delay (json, out var error);
+
+		Assert.Null (error);
+		Assert.Equal ((30.0, UAScheduleDelayAppState.Foreground), (delay.Seconds, delay.AppState));
+	}
+
+	[Fact]
 	public void JsonWithAValueOfTheWrongTypeGivesNullAndAnError ()
 	{
 		var json = NSDictionary.FromObjectsAndKeys (new object [] { "soon" }, new object [] { "seconds" });

@@ -74,6 +74,7 @@ namespace Foundation {
 			string s => new NSString (s),
 			bool b => new NSNumber (b),
 			double or float or decimal => new NSNumber (Convert.ToDouble (value)),
+			nint or nuint or nfloat => new NSNumber (Numbers.ToDouble (value)),
 			_ => new NSNumber (Convert.ToInt64 (value)),
 		};
 
