@@ -63,6 +63,23 @@ public class MessageDisplayTests : AutomationTest {
 		}
 	}
 
+	// An app's own NSObject that implements the protocol's interface, as the registrar exports it.
+	class InterfaceCachePolicy : NSObject, IUAInAppMessageCachePolicyDelegate {
+		public readonly List<string> Calls = new ();
+
+		public bool ShouldCacheOnSchedule (UAInAppMessage message)
+		{
+			Calls.Add ("cache " + message.Name);
+			return true;
+		}
+
+		public bool ShouldPersistCacheAfterDisplay (UAInAppMessage message)
+		{
+			Calls.Add ("persist " + message.Name);
+			return false;
+		}
+	}
+
 	static UAInAppMessageManager Manager => Automation.InAppMessageManager;
 
 	List<string> Shown ()
@@ -188,6 +205,19 @@ public class MessageDisplayTests : AutomationTest {
 	{
 		Shown ();
 		var policy = new RecordingCachePolicy ();
+		Manager.AssetManager.CachePolicyDelegate = policy;
+
+		Automation.Schedule (MessageSchedule ("m"), _ => { });
+		Manager.NotifyDisplayConditionsChanged ();
+
+		Assert.Equal (new [] { "cache m", "persist m" }, policy.Calls);
+	}
+
+	[Fact]
+	public void ACachePolicyThatImplementsTheInterfaceIsAskedToo ()
+	{
+		Shown ();
+		var policy = new InterfaceCachePolicy ();
 		Manager.AssetManager.CachePolicyDelegate = policy;
 
 		Automation.Schedule (MessageSchedule ("m"), _ => { });

@@ -232,7 +232,7 @@ namespace NativeAirship {
 	public class UAInAppMessageAssetManager : NativeObject {
 	}
 
-	// The cache folder is $TMPDIR/UAInAppMessageAssets; an asset's file there has its URL's last path segment as name.
+	// The cache folder is $TMPDIR/UAInAppMessageAssets; an asset's file there has its URL's unescaped last path segment as name.
 	public class UAInAppMessageAssets : NativeObject {
 		static string CachePath (NSUrl assetURL) => Path.Combine (Path.GetTempPath (), "UAInAppMessageAssets", Path.GetFileName (new Uri (assetURL.AbsoluteString).LocalPath));
 

@@ -211,8 +211,9 @@ namespace ObjCRuntime {
 
 		static string LowerFirst (string s) => s.Length == 0 ? s : char.ToLowerInvariant (s [0]) + s [1..];
 
-		// The [Export] member for the selector, looked up through base types; a [Model] method that the
-		// app did not override does not respond. objc_msgSendSuper never reaches an app's override.
+		// The [Export] member for the selector, looked up through base types and the protocol interfaces
+		// that the type implements; a [Model] method that the app did not override does not respond.
+		// objc_msgSendSuper never reaches an app's override.
 		static MethodInfo? Method (object receiver, string selector, bool super)
 		{
 			if (receiver is NativeClass cls)
@@ -242,6 +243,14 @@ namespace ObjCRuntime {
 				foreach (var p in t.GetProperties (flags)) {
 					if (p.GetCustomAttribute<ExportAttribute> (false)?.Selector == selector)
 						return p.GetMethod;
+				}
+			}
+			// A protocol interface's member that the type implements, as the registrar exports it.
+			foreach (var i in isStatic ? Type.EmptyTypes : type.GetInterfaces ()) {
+				var map = type.GetInterfaceMap (i);
+				for (var n = 0; n < map.InterfaceMethods.Length; n++) {
+					if (map.InterfaceMethods [n].GetCustomAttribute<ExportAttribute> (false)?.Selector == selector)
+						return map.TargetMethods [n];
 				}
 			}
 			return null;
