@@ -48,7 +48,9 @@ public class MessageDisplayTests : AutomationTest {
 	}
 
 	class RecordingCachePolicy : UAInAppMessageCachePolicyDelegate {
-		public readonly List<string> Calls = new ();
+		public readonly List<string> Calls;
+
+		public RecordingCachePolicy (List<string> calls) => Calls = calls;
 
 		public override bool ShouldCacheOnSchedule (UAInAppMessage message)
 		{
@@ -65,7 +67,9 @@ public class MessageDisplayTests : AutomationTest {
 
 	// An app's own NSObject that implements the protocol's interface, as the registrar exports it.
 	class InterfaceCachePolicy : NSObject, IUAInAppMessageCachePolicyDelegate {
-		public readonly List<string> Calls = new ();
+		public readonly List<string> Calls;
+
+		public InterfaceCachePolicy (List<string> calls) => Calls = calls;
 
 		public bool ShouldCacheOnSchedule (UAInAppMessage message)
 		{
@@ -200,30 +204,20 @@ public class MessageDisplayTests : AutomationTest {
 		Assert.Equal (new [] { "m", "m" }, shown);
 	}
 
-	[Fact]
-	public void TheCachePolicyIsAskedOnScheduleAndAfterDisplay ()
+	// The app's policy either subclasses the [Model] class or implements the protocol's interface.
+	[Theory]
+	[InlineData (false)]
+	[InlineData (true)]
+	public void TheCachePolicyIsAskedOnScheduleAndAfterDisplay (bool implementsTheInterface)
 	{
 		Shown ();
-		var policy = new RecordingCachePolicy ();
-		Manager.AssetManager.CachePolicyDelegate = policy;
+		var calls = new List<string> ();
+		Manager.AssetManager.CachePolicyDelegate = implementsTheInterface ? new InterfaceCachePolicy (calls) : new RecordingCachePolicy (calls);
 
 		Automation.Schedule (MessageSchedule ("m"), _ => { });
 		Manager.NotifyDisplayConditionsChanged ();
 
-		Assert.Equal (new [] { "cache m", "persist m" }, policy.Calls);
-	}
-
-	[Fact]
-	public void ACachePolicyThatImplementsTheInterfaceIsAskedToo ()
-	{
-		Shown ();
-		var policy = new InterfaceCachePolicy ();
-		Manager.AssetManager.CachePolicyDelegate = policy;
-
-		Automation.Schedule (MessageSchedule ("m"), _ => { });
-		Manager.NotifyDisplayConditionsChanged ();
-
-		Assert.Equal (new [] { "cache m", "persist m" }, policy.Calls);
+		Assert.Equal (new [] { "cache m", "persist m" }, calls);
 	}
 }
 
