@@ -99,9 +99,7 @@ namespace ElnoNix {
 				return WeakFactoryDelegate as IUALegacyInAppMessageFactoryDelegate;
 			}
 			set {
-				var shouldThrow = value is not null && value is not NSObject;
-
-				if (shouldThrow)
+				if (value is not null && value is not NSObject)
 					throw new ArgumentException ($"The object passed of type {value?.GetType ()} does not derive from NSObject");
 				WeakFactoryDelegate = value as NSObject;
 			}

@@ -65,8 +65,7 @@ namespace ElnoNix {
 			var arg2 = leading.GetHandle ();
 			var arg3 = trailing.GetHandle ();
 
-			var __ret = Runtime.GetNSObject<UAPadding> (global::ApiDefinitions.Messaging.NativeHandle_objc_msgSend_NativeHandle_NativeHandle_NativeHandle_NativeHandle (class_ptr, global::ObjCRuntime.Selector.GetHandle ("paddingWithTop:bottom:leading:trailing:"), arg0, arg1, arg2, arg3));
-			return __ret!;
+			return Runtime.GetNSObject<UAPadding> (global::ApiDefinitions.Messaging.NativeHandle_objc_msgSend_NativeHandle_NativeHandle_NativeHandle_NativeHandle (class_ptr, global::ObjCRuntime.Selector.GetHandle ("paddingWithTop:bottom:leading:trailing:"), arg0, arg1, arg2, arg3))!;
 		}
 
 		[Export ("paddingWithDictionary:")]
@@ -75,8 +74,7 @@ namespace ElnoNix {
 		{
 			var arg0 = paddingDict.GetHandle ();
 
-			var __ret = Runtime.GetNSObject<UAPadding> (global::ApiDefinitions.Messaging.NativeHandle_objc_msgSend_NativeHandle (class_ptr, global::ObjCRuntime.Selector.GetHandle ("paddingWithDictionary:"), arg0));
-			return __ret;
+			return Runtime.GetNSObject<UAPadding> (global::ApiDefinitions.Messaging.NativeHandle_objc_msgSend_NativeHandle (class_ptr, global::ObjCRuntime.Selector.GetHandle ("paddingWithDictionary:"), arg0));
 		}
 
 #pragma warning disable APL0003

@@ -115,15 +115,15 @@ namespace ElnoNix {
 			[Export ("sizePoints", ArgumentSemantic.Assign)]
 			get {
 				return IsDirectBinding
-					? (NFloat)Messaging.nfloat_objc_msgSend (this.Handle, Selector.GetHandle ("sizePoints"))
-					: (NFloat)Messaging.nfloat_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("sizePoints"));
+					? Messaging.nfloat_objc_msgSend (this.Handle, Selector.GetHandle ("sizePoints"))
+					: Messaging.nfloat_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("sizePoints"));
 			}
 			[Export ("setSizePoints:", ArgumentSemantic.Assign)]
 			set {
 				if (IsDirectBinding)
-					Messaging.void_objc_msgSend_nfloat (this.Handle, Selector.GetHandle ("setSizePoints:"), (NFloat)(value));
+					Messaging.void_objc_msgSend_nfloat (this.Handle, Selector.GetHandle ("setSizePoints:"), value);
 				else
-					Messaging.void_objc_msgSendSuper_nfloat (this.SuperHandle, Selector.GetHandle ("setSizePoints:"), (NFloat)(value));
+					Messaging.void_objc_msgSendSuper_nfloat (this.SuperHandle, Selector.GetHandle ("setSizePoints:"), value);
 			}
 		}
 

@@ -47,8 +47,7 @@ namespace ElnoNix {
 			if (URL is null)
 				ObjCRuntime.ThrowHelper.ThrowArgumentNullException (nameof (URL));
 			var nativeURL__handle = URL.GetNonNullHandle (nameof (URL));
-			var ret = Runtime.GetNSObject<UAScheduleDeferredData> (global::ApiDefinitions.Messaging.NativeHandle_objc_msgSend_NativeHandle_bool (class_ptr, global::ObjCRuntime.Selector.GetHandle ("deferredDataWithURL:retriableOnTimeout:"), nativeURL__handle, retriableOnTimeout ? (byte) 1 : (byte) 0));
-			return ret;
+			return Runtime.GetNSObject<UAScheduleDeferredData> (global::ApiDefinitions.Messaging.NativeHandle_objc_msgSend_NativeHandle_bool (class_ptr, global::ObjCRuntime.Selector.GetHandle ("deferredDataWithURL:retriableOnTimeout:"), nativeURL__handle, retriableOnTimeout ? (byte) 1 : (byte) 0));
 		}
 
 		[Export ("deferredDataWithURL:retriableOnTimeout:type:")]
@@ -58,8 +57,7 @@ namespace ElnoNix {
 			if (URL is null)
 				ObjCRuntime.ThrowHelper.ThrowArgumentNullException (nameof (URL));
 			var nativeURL__handle = URL.GetNonNullHandle (nameof (URL));
-			var ret = Runtime.GetNSObject<UAScheduleDeferredData> (global::ApiDefinitions.Messaging.NativeHandle_objc_msgSend_NativeHandle_bool_UIntPtr (class_ptr, global::ObjCRuntime.Selector.GetHandle ("deferredDataWithURL:retriableOnTimeout:type:"), nativeURL__handle, retriableOnTimeout ? (byte) 1 : (byte) 0, (nuint) (ulong) type));
-			return ret;
+			return Runtime.GetNSObject<UAScheduleDeferredData> (global::ApiDefinitions.Messaging.NativeHandle_objc_msgSend_NativeHandle_bool_UIntPtr (class_ptr, global::ObjCRuntime.Selector.GetHandle ("deferredDataWithURL:retriableOnTimeout:type:"), nativeURL__handle, retriableOnTimeout ? (byte) 1 : (byte) 0, (nuint) (ulong) type));
 		}
 
 		[Export ("deferredDataWithJSON:error:")]

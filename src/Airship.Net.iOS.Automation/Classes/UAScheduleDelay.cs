@@ -50,8 +50,7 @@ namespace ElnoNix {
 			var block_builderBlock = Trampolines.SDActionArity1V18.CreateBlock (builderBlock);
 			try {
 				var ptr = &block_builderBlock;
-				var ret = Runtime.GetNSObject<UAScheduleDelay> (global::ApiDefinitions.Messaging.NativeHandle_objc_msgSend_NativeHandle (class_ptr, global::ObjCRuntime.Selector.GetHandle ("delayWithBuilderBlock:"), (NativeHandle) (IntPtr) ptr));
-				return ret;
+				return Runtime.GetNSObject<UAScheduleDelay> (global::ApiDefinitions.Messaging.NativeHandle_objc_msgSend_NativeHandle (class_ptr, global::ObjCRuntime.Selector.GetHandle ("delayWithBuilderBlock:"), (NativeHandle) (IntPtr) ptr));
 			} finally {
 				block_builderBlock.Dispose ();
 			}

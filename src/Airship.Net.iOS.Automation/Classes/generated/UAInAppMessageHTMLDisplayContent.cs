@@ -60,8 +60,7 @@ namespace ElnoNix {
 				ObjCRuntime.ThrowHelper.ThrowArgumentNullException (nameof (builderBlock));
 			var block = ObjCRuntime.Trampolines.SDActionArity1V13.CreateBlock (builderBlock);
 			try {
-				var ret = Runtime.GetNSObject<UAInAppMessageHTMLDisplayContent> (ApiDefinitions.Messaging.NativeHandle_objc_msgSend_NativeHandle (class_ptr, Selector.GetHandle ("displayContentWithBuilderBlock:"), (IntPtr) (&block)))!;
-				return ret;
+				return Runtime.GetNSObject<UAInAppMessageHTMLDisplayContent> (ApiDefinitions.Messaging.NativeHandle_objc_msgSend_NativeHandle (class_ptr, Selector.GetHandle ("displayContentWithBuilderBlock:"), (IntPtr) (&block)))!;
 			} finally {
 				block.Dispose ();
 			}
