@@ -201,12 +201,12 @@ namespace ElnoNix {
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public virtual bool IsEqualToSchedule (UASchedule schedule)
 		{
-			var nint_schedule = schedule.GetHandle ();
+			var native_schedule = schedule.GetHandle ();
 			byte retval;
 			if (IsDirectBinding) {
-				retval = global::ApiDefinitions.Messaging.bool_objc_msgSend_NativeHandle (this.Handle, Selector.GetHandle ("isEqualToSchedule:"), nint_schedule);
+				retval = global::ApiDefinitions.Messaging.bool_objc_msgSend_NativeHandle (this.Handle, Selector.GetHandle ("isEqualToSchedule:"), native_schedule);
 			} else {
-				retval = global::ApiDefinitions.Messaging.bool_objc_msgSendSuper_NativeHandle (this.SuperHandle, Selector.GetHandle ("isEqualToSchedule:"), nint_schedule);
+				retval = global::ApiDefinitions.Messaging.bool_objc_msgSendSuper_NativeHandle (this.SuperHandle, Selector.GetHandle ("isEqualToSchedule:"), native_schedule);
 			}
 			return retval != 0;
 		}

@@ -74,13 +74,13 @@ namespace ElnoNix {
 				}
 			}
 			set {
-				var r_ptr = CFString.CreateNative (value);
+				var h_value = CFString.CreateNative (value);
 				if (IsDirectBinding) {
-					Messaging.void_objc_msgSend_NativeHandle (this.Handle, Selector.GetHandle ("setAlert:"), r_ptr);
+					Messaging.void_objc_msgSend_NativeHandle (this.Handle, Selector.GetHandle ("setAlert:"), h_value);
 				} else {
-					Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, Selector.GetHandle ("setAlert:"), r_ptr);
+					Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, Selector.GetHandle ("setAlert:"), h_value);
 				}
-				CFString.ReleaseNative (r_ptr);
+				CFString.ReleaseNative (h_value);
 			}
 		}
 
@@ -96,11 +96,11 @@ namespace ElnoNix {
 				return ret;
 			}
 			set {
-				var r_ptr = value.GetHandle ();
+				var h_value = value.GetHandle ();
 				if (IsDirectBinding) {
-					Messaging.void_objc_msgSend_NativeHandle (this.Handle, Selector.GetHandle ("setButtonActions:"), r_ptr);
+					Messaging.void_objc_msgSend_NativeHandle (this.Handle, Selector.GetHandle ("setButtonActions:"), h_value);
 				} else {
-					Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, Selector.GetHandle ("setButtonActions:"), r_ptr);
+					Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, Selector.GetHandle ("setButtonActions:"), h_value);
 				}
 			}
 		}
@@ -128,13 +128,13 @@ namespace ElnoNix {
 				}
 			}
 			set {
-				var r_ptr = CFString.CreateNative (value);
+				var h_value = CFString.CreateNative (value);
 				if (IsDirectBinding) {
-					Messaging.void_objc_msgSend_NativeHandle (this.Handle, Selector.GetHandle ("setButtonGroup:"), r_ptr);
+					Messaging.void_objc_msgSend_NativeHandle (this.Handle, Selector.GetHandle ("setButtonGroup:"), h_value);
 				} else {
-					Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, Selector.GetHandle ("setButtonGroup:"), r_ptr);
+					Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, Selector.GetHandle ("setButtonGroup:"), h_value);
 				}
-				CFString.ReleaseNative (r_ptr);
+				CFString.ReleaseNative (h_value);
 			}
 		}
 
@@ -188,11 +188,11 @@ namespace ElnoNix {
 				return ret;
 			}
 			set {
-				var r_ptr = value.GetNonNullHandle (nameof (value));
+				var h_value = value.GetNonNullHandle (nameof (value));
 				if (IsDirectBinding) {
-					Messaging.void_objc_msgSend_NativeHandle (this.Handle, Selector.GetHandle ("setExpiry:"), r_ptr);
+					Messaging.void_objc_msgSend_NativeHandle (this.Handle, Selector.GetHandle ("setExpiry:"), h_value);
 				} else {
-					Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, Selector.GetHandle ("setExpiry:"), r_ptr);
+					Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, Selector.GetHandle ("setExpiry:"), h_value);
 				}
 			}
 		}
@@ -209,11 +209,11 @@ namespace ElnoNix {
 				return ret;
 			}
 			set {
-				var r_ptr = value.GetHandle ();
+				var h_value = value.GetHandle ();
 				if (IsDirectBinding) {
-					Messaging.void_objc_msgSend_NativeHandle (this.Handle, Selector.GetHandle ("setExtra:"), r_ptr);
+					Messaging.void_objc_msgSend_NativeHandle (this.Handle, Selector.GetHandle ("setExtra:"), h_value);
 				} else {
-					Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, Selector.GetHandle ("setExtra:"), r_ptr);
+					Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, Selector.GetHandle ("setExtra:"), h_value);
 				}
 			}
 		}
@@ -228,13 +228,13 @@ namespace ElnoNix {
 				}
 			}
 			set {
-				var r_ptr = CFString.CreateNative (value);
+				var h_value = CFString.CreateNative (value);
 				if (IsDirectBinding) {
-					Messaging.void_objc_msgSend_NativeHandle (this.Handle, Selector.GetHandle ("setIdentifier:"), r_ptr);
+					Messaging.void_objc_msgSend_NativeHandle (this.Handle, Selector.GetHandle ("setIdentifier:"), h_value);
 				} else {
-					Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, Selector.GetHandle ("setIdentifier:"), r_ptr);
+					Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, Selector.GetHandle ("setIdentifier:"), h_value);
 				}
-				CFString.ReleaseNative (r_ptr);
+				CFString.ReleaseNative (h_value);
 			}
 		}
 
@@ -263,11 +263,11 @@ namespace ElnoNix {
 				return ret;
 			}
 			set {
-				var r_ptr = value.GetHandle ();
+				var h_value = value.GetHandle ();
 				if (IsDirectBinding) {
-					Messaging.void_objc_msgSend_NativeHandle (this.Handle, Selector.GetHandle ("setOnClick:"), r_ptr);
+					Messaging.void_objc_msgSend_NativeHandle (this.Handle, Selector.GetHandle ("setOnClick:"), h_value);
 				} else {
-					Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, Selector.GetHandle ("setOnClick:"), r_ptr);
+					Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, Selector.GetHandle ("setOnClick:"), h_value);
 				}
 			}
 		}
@@ -317,11 +317,11 @@ namespace ElnoNix {
 				return ret;
 			}
 			set {
-				var r_ptr = value.GetHandle ();
+				var h_value = value.GetHandle ();
 				if (IsDirectBinding) {
-					Messaging.void_objc_msgSend_NativeHandle (this.Handle, Selector.GetHandle ("setPrimaryColor:"), r_ptr);
+					Messaging.void_objc_msgSend_NativeHandle (this.Handle, Selector.GetHandle ("setPrimaryColor:"), h_value);
 				} else {
-					Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, Selector.GetHandle ("setPrimaryColor:"), r_ptr);
+					Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, Selector.GetHandle ("setPrimaryColor:"), h_value);
 				}
 			}
 		}
@@ -338,11 +338,11 @@ namespace ElnoNix {
 				return ret;
 			}
 			set {
-				var r_ptr = value.GetHandle ();
+				var h_value = value.GetHandle ();
 				if (IsDirectBinding) {
-					Messaging.void_objc_msgSend_NativeHandle (this.Handle, Selector.GetHandle ("setSecondaryColor:"), r_ptr);
+					Messaging.void_objc_msgSend_NativeHandle (this.Handle, Selector.GetHandle ("setSecondaryColor:"), h_value);
 				} else {
-					Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, Selector.GetHandle ("setSecondaryColor:"), r_ptr);
+					Messaging.void_objc_msgSendSuper_NativeHandle (this.SuperHandle, Selector.GetHandle ("setSecondaryColor:"), h_value);
 				}
 			}
 		}
