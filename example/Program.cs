@@ -4,7 +4,6 @@ using System;
 using System.Linq;
 using ElnoNix;
 using Foundation;
-using UIKit;
 
 var automation = UAInAppAutomation.Shared;
 var manager = automation.InAppMessageManager;

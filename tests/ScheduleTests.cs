@@ -73,7 +73,7 @@ public class ScheduleTests {
 
 		Assert.Equal ("s-1", schedule.Identifier);
 		Assert.Equal ("spring", schedule.Group);
-		Assert.Equal ((nint) 3, schedule.Priority);
+		Assert.Equal (3, schedule.Priority);
 		Assert.Equal ((nuint) 2, schedule.Limit);
 		Assert.Equal (100, schedule.Start.SecondsSince1970);
 		Assert.Equal (200, schedule.End.SecondsSince1970);
