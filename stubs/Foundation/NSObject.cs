@@ -20,7 +20,7 @@ namespace Foundation {
 
 		// Allocates: a binding class that wraps a native class gets a new instance of the stubs class
 		// that its ClassHandle names; any other type (an app's subclass) answers its messages itself.
-		protected NSObject (NSObjectFlag x)
+		protected NSObject (NSObjectFlag flag)
 		{
 			var register = GetType ().GetCustomAttribute<RegisterAttribute> (false);
 			var receiver = register is { IsWrapper: true } ? Runtime.Allocate (ClassHandle) : this;
