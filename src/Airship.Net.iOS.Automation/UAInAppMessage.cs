@@ -58,9 +58,11 @@ namespace ElnoNix {
 		NSObject WeakCachePolicyDelegate { get; set; }
 
 		[Wrap ("WeakPrepareAssetsDelegate")]
+		[NullAllowed]
 		IUAInAppMessagePrepareAssetsDelegate PrepareAssetsDelegate { get; set; }
 
 		// @property (nonatomic, strong) id<UAInAppMessagePrepareAssetsDelegate> _Nullable prepareAssetsDelegate;
+		[NullAllowed]
 		[Export ("prepareAssetsDelegate", ArgumentSemantic.Strong)]
 		NSObject WeakPrepareAssetsDelegate { get; set; }
 	}

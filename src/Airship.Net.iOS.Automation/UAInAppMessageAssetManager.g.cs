@@ -74,7 +74,7 @@ namespace ElnoNix {
 		}
 
 		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]
-		public IUAInAppMessagePrepareAssetsDelegate PrepareAssetsDelegate {
+		public IUAInAppMessagePrepareAssetsDelegate? PrepareAssetsDelegate {
 			get {
 				return WeakPrepareAssetsDelegate as IUAInAppMessagePrepareAssetsDelegate;
 			}
@@ -88,7 +88,7 @@ namespace ElnoNix {
 
 		// @property (nonatomic, strong) id<UAInAppMessagePrepareAssetsDelegate> _Nullable prepareAssetsDelegate;
 		[global::ObjCRuntime.BindingImpl (global::ObjCRuntime.BindingImplOptions.GeneratedCode | global::ObjCRuntime.BindingImplOptions.Optimizable)]
-		public virtual global::Foundation.NSObject WeakPrepareAssetsDelegate {
+		public virtual global::Foundation.NSObject? WeakPrepareAssetsDelegate {
 			[global::Foundation.Export ("prepareAssetsDelegate", global::ObjCRuntime.ArgumentSemantic.Strong)]
 			get {
 				if (IsDirectBinding) {
@@ -99,7 +99,7 @@ namespace ElnoNix {
 			}
 			[global::Foundation.Export ("setPrepareAssetsDelegate:", global::ObjCRuntime.ArgumentSemantic.Strong)]
 			set {
-				var value__handle__ = global::ObjCRuntime.NativeObjectExtensions.GetNonNullHandle (value, nameof (value));
+				var value__handle__ = global::ObjCRuntime.NativeObjectExtensions.GetHandle (value);
 				if (IsDirectBinding) {
 					global::ApiDefinitions.Messaging.void_objc_msgSend_NativeHandle (this.Handle, global::ObjCRuntime.Selector.GetHandle ("setPrepareAssetsDelegate:"), value__handle__);
 				} else {
